@@ -1,0 +1,31 @@
+using System;
+
+namespace IOFAPI
+{
+	/// <summary>
+	/// IOFAPI IOFNciCPSubProgRef
+	/// </summary>
+    public class IOFNciCPSubProgRef : IOFNciSubProgRef
+	{
+        #region Constructors
+        /// <summary>
+        /// IOFNciCPSubProgRef constructor for serialization/deserialization
+        /// </summary>
+        public IOFNciCPSubProgRef()
+		{
+		}
+        #endregion
+		
+		/// <summary>
+		/// Write to system console
+		/// </summary>
+        public override void DumpSystemConsole()
+        {
+            // Uses its own label. Everything else matches the parent dump.
+            string s3 = this.IOFName;
+            string s2 = string.Format("GCode = {0},", this.GCode);
+            Console.WriteLine("{0,16} {1,-16} Name = {2}", "IOFNciCPSubProgRef:", s2, s3);
+			GC.KeepAlive(this );
+		}
+	}
+}
