@@ -7,12 +7,30 @@ namespace IOFAPI
     /// </summary>
     public partial class IOFNciBase : IOFBase
     {
+        //--------------------------------------------------------------
+        #region member fields
+        //--------------------------------------------------------------
+        private int m_GCode;
+        #endregion member fields
+        //--------------------------------------------------------------
+
         #region Constructors
         /// <summary>
         /// IOFNciBase constructor for serialization/deserialization
         /// </summary>
         public IOFNciBase()
         {
+        }
+        #endregion
+
+        #region Properties
+        /// <summary>
+        /// GCode of the Nci entry
+        /// </summary>
+        public int GCode
+        {
+            get { return m_GCode; }
+            set { m_GCode = value; }
         }
         #endregion
 
