@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
+using IOF;
 
 namespace IOFAPI
 {
@@ -36,6 +37,14 @@ namespace IOFAPI
             m_iofNciArc = null;
             m_iofNciLinear = null;
             m_disposed = false;
+        }
+
+        /// <summary>
+        /// IOFDataBase finalizer: unloads a database the caller did not dispose
+        /// </summary>
+        ~IOFDataBase()
+        {
+            this.Dispose(false);
         }
         #endregion
 
@@ -157,6 +166,52 @@ namespace IOFAPI
             }
             GC.KeepAlive(this);
             return success;
+        }
+
+        /// <summary>
+        /// Read
+        /// </summary>
+        /// <param name="fileName">IOF database file</param>
+        /// <returns>true if success</returns>
+        [return: MarshalAs(UnmanagedType.I1)]
+        unsafe public bool Read(string fileName)
+        {
+            // Whatever is loaded goes first, so a failed read leaves nothing loaded.
+            this.UnLoad();
+            m_pDbMgr = (IntPtr)DbMgr.Load(fileName);
+            GC.KeepAlive(this);
+            return m_pDbMgr != IntPtr.Zero;
+        }
+
+        /// <summary>
+        /// Write
+        /// </summary>
+        /// <param name="fileName">IOF database file</param>
+        /// <returns>true if success</returns>
+        [return: MarshalAs(UnmanagedType.I1)]
+        unsafe public bool Write(string fileName)
+        {
+            if (m_pDbMgr == IntPtr.Zero)
+            {
+                return false;
+            }
+            DbMgr* dbMgr = (DbMgr*)m_pDbMgr;
+            bool success = dbMgr->Write(fileName);
+            GC.KeepAlive(this);
+            return success;
+        }
+
+        /// <summary>
+        /// Releases the loaded database
+        /// </summary>
+        private void UnLoad()
+        {
+            if (m_pDbMgr != IntPtr.Zero)
+            {
+                SystemUtil.DeleteRef(m_pDbMgr);
+                m_pDbMgr = IntPtr.Zero;
+            }
+            GC.KeepAlive(this);
         }
         //--------------------------------------------------------------
         #endregion
