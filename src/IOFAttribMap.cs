@@ -24,6 +24,16 @@ namespace IOFAPI
         #endregion member fields
         //--------------------------------------------------------------
 
+        #region Destructor
+        /// <summary>
+        /// IOFAttribMap finalizer: releases the iterator of a map the caller did not dispose
+        /// </summary>
+        ~IOFAttribMap()
+        {
+            this.Dispose(false);
+        }
+        #endregion
+
         //--------------------------------------------------------------
         #region Dispose
         //--------------------------------------------------------------
