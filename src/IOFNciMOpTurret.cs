@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
 namespace IOFAPI
@@ -8,6 +9,14 @@ namespace IOFAPI
 	/// </summary>
     public partial class IOFNciMOpTurret : IOFNciMiscOp
     {
+        //--------------------------------------------------------------
+        #region member fields
+        //--------------------------------------------------------------
+        private List<(AxisType axis, AxisMotionType motionType, double val)> m_MotionList =
+            new List<(AxisType axis, AxisMotionType motionType, double val)>();
+        #endregion member fields
+        //--------------------------------------------------------------
+
         #region enums
 
         #region enum AxisMotionType
@@ -130,6 +139,44 @@ namespace IOFAPI
         #endregion
 
         #region methods
+
+        /// <summary>
+        /// Number of axis motions of the turret
+        /// </summary>
+        public int MotionSize
+        {
+            get { return m_MotionList.Count; }
+        }
+
+        /// <summary>
+        /// Add an axis motion to the turret
+        /// </summary>
+        /// <param name="axis">axis that moves</param>
+        /// <param name="motionType">kind of motion</param>
+        /// <param name="val">motion value</param>
+        public void AddMotion(AxisType axis, AxisMotionType motionType, double val)
+        {
+            m_MotionList.Add((axis, motionType, val));
+        }
+
+        /// <summary>
+        /// Get the axis motion at an index
+        /// </summary>
+        /// <param name="index">index of the motion, from 0 to MotionSize - 1</param>
+        /// <param name="targetAxIndex">axis that moves</param>
+        /// <param name="motionType">kind of motion</param>
+        /// <param name="val">motion value</param>
+        /// <returns>true if the index is valid; otherwise the values are left unchanged</returns>
+        [return: MarshalAs(UnmanagedType.I1)]
+        public bool GetMotionInfo(int index, ref AxisType targetAxIndex, ref AxisMotionType motionType, ref double val)
+        {
+            if (index < 0 || index >= m_MotionList.Count)
+            {
+                return false;
+            }
+            (targetAxIndex, motionType, val) = m_MotionList[index];
+            return true;
+        }
 
         /// <summary>
         /// Check if linear axes in turret motion
