@@ -96,23 +96,28 @@ namespace IOFAPI
                 int len = 0;
                 byte[] buf = new byte[8192];
                 string tempFileName = Path.GetTempFileName();
-                FileStream fl = new FileStream(tempFileName, FileMode.Create, FileAccess.Write);
-                while (true)
+                try
                 {
-                    len = inputStream.Read(buf, 0, buf.Length);
-                    // A read of zero bytes marks the end of the stream.
-                    if (len <= 0)
+                    using FileStream fl = new FileStream(tempFileName, FileMode.Create, FileAccess.Write);
+                    while (true)
                     {
-                        break;
+                        len = inputStream.Read(buf, 0, buf.Length);
+                        // A read of zero bytes marks the end of the stream.
+                        if (len <= 0)
+                        {
+                            break;
+                        }
+                        fl.Write(buf, 0, len);
                     }
-                    fl.Write(buf, 0, len);
-                }
-                fl.Close();
+                    fl.Close();
 
-                // The temporary file is deleted only when the code gets this far. After an
-                // exception, the file stays on disk.
-                success = Read(tempFileName);
-                File.Delete(tempFileName);
+                    success = Read(tempFileName);
+                }
+                finally
+                {
+                    // Deleted after an exception too; the using has closed the file by then.
+                    File.Delete(tempFileName);
+                }
             }
             catch (System.Exception)
             {
@@ -138,26 +143,33 @@ namespace IOFAPI
                 // Writes to a temporary file first, then copies that file into the output stream
                 // in 8192-byte chunks.
                 string tempFileName = Path.GetTempFileName();
-                success = Write(tempFileName);
-                // When the file write fails, nothing is written to the output stream, but the
-                // temporary file is still deleted.
-                if (success)
+                try
                 {
-                    int len = 0;
-                    byte[] buf = new byte[8192];
-                    FileStream fl = new FileStream(tempFileName, FileMode.Open, FileAccess.Read);
-                    while (true)
+                    success = Write(tempFileName);
+                    // When the file write fails, nothing is written to the output stream, but the
+                    // temporary file is still deleted.
+                    if (success)
                     {
-                        len = fl.Read(buf, 0, buf.Length);
-                        if (len <= 0)
+                        int len = 0;
+                        byte[] buf = new byte[8192];
+                        using FileStream fl = new FileStream(tempFileName, FileMode.Open, FileAccess.Read);
+                        while (true)
                         {
-                            break;
+                            len = fl.Read(buf, 0, buf.Length);
+                            if (len <= 0)
+                            {
+                                break;
+                            }
+                            outputStream.Write(buf, 0, len);
                         }
-                        outputStream.Write(buf, 0, len);
+                        fl.Close();
                     }
-                    fl.Close();
                 }
-                File.Delete(tempFileName);
+                finally
+                {
+                    // Deleted after an exception too; the using has closed the file by then.
+                    File.Delete(tempFileName);
+                }
             }
             catch (System.Exception)
             {

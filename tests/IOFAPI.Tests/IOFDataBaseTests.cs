@@ -43,6 +43,43 @@ namespace IOFAPI.Tests
         }
 
         [Fact]
+        public void StreamFailuresLeaveNoTemporaryFileOpenOrOnDisk()
+        {
+            string tempDir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            string oldTempDir = Environment.GetEnvironmentVariable("TMPDIR");
+            Environment.SetEnvironmentVariable("TMPDIR", tempDir);
+            try
+            {
+                using IOFDataBase db = new IOFDataBase();
+                MemoryStream closed = new MemoryStream(new byte[] { 1, 2, 3 });
+                closed.Dispose();
+                Assert.False(db.Read(closed));
+                Assert.True(db.Read(new MemoryStream(new byte[] { 1, 2, 3 })));
+                Assert.False(db.Write(closed));
+                Assert.Empty(Directory.GetFiles(tempDir));
+                // No descriptor of this process may still point at a file in the folder.
+                foreach (string fd in Directory.GetFiles("/proc/self/fd"))
+                {
+                    string target = "";
+                    try
+                    {
+                        target = File.ResolveLinkTarget(fd, false)?.FullName ?? "";
+                    }
+                    catch (IOException)
+                    {
+                        // another thread closed it meanwhile
+                    }
+                    Assert.False(target.StartsWith(tempDir), target);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TMPDIR", oldTempDir);
+                Directory.Delete(tempDir, true);
+            }
+        }
+
+        [Fact]
         public void DisposeUnloadsOnce()
         {
             IOFDataBase db = new IOFDataBase();
