@@ -51,8 +51,8 @@ namespace IOFAPI
         public override void DumpSystemConsole()
         {
             // Only the name is printed. Arc plane and geometry are not shown.
-            string s3 = this.IOFName;
-            Console.WriteLine("{0,16} Name = {1}", "IOFArcMotionBlock:", s3);
+            string name = this.IOFName;
+            Console.WriteLine("{0,16} Name = {1}", "IOFArcMotionBlock:", name);
             GC.KeepAlive(this);
         }
         #endregion

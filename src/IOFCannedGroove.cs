@@ -47,8 +47,8 @@ namespace IOFAPI
         public override void DumpSystemConsole()
         {
             // Only the label and name are printed. The shape direction is not shown.
-            string s3 = this.IOFName;
-            Console.WriteLine("{0,16} Name = {1}", "IOFCannedGroove:", s3);
+            string name = this.IOFName;
+            Console.WriteLine("{0,16} Name = {1}", "IOFCannedGroove:", name);
             GC.KeepAlive(this);
         }
     }

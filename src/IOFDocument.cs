@@ -74,8 +74,8 @@ namespace IOFAPI
         /// </summary>
         public override void DumpSystemConsole()
         {
-            string s = this.IOFName;
-            Console.WriteLine("{0,16} Name = {1}", "IOFDocument:", s);
+            string name = this.IOFName;
+            Console.WriteLine("{0,16} Name = {1}", "IOFDocument:", name);
             GC.KeepAlive(this);
         }
         #endregion

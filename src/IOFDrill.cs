@@ -24,8 +24,8 @@ namespace IOFAPI
         public override void DumpSystemConsole()
         {
             // One line with the label and the container name. Items in the list are not listed.
-            string s = this.IOFName;
-            Console.WriteLine("{0,16} Name = {1}", "IOFDrill:", s);
+            string name = this.IOFName;
+            Console.WriteLine("{0,16} Name = {1}", "IOFDrill:", name);
             GC.KeepAlive(this);
         }
         #endregion

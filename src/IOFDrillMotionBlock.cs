@@ -23,8 +23,8 @@ namespace IOFAPI
         public override void DumpSystemConsole()
         {
             // Prints only the label and name, in the same layout as other motion blocks.
-            string s3 = this.IOFName;
-            Console.WriteLine("{0,16} Name = {1}", "IOFDrillMotionBlock:", s3);
+            string name = this.IOFName;
+            Console.WriteLine("{0,16} Name = {1}", "IOFDrillMotionBlock:", name);
             GC.KeepAlive(this);
         }
         #endregion

@@ -22,8 +22,8 @@ namespace IOFAPI
         public override void DumpSystemConsole()
         {
             // Only the name is printed. Point coordinates are not shown.
-            string s3 = this.IOFName;
-            Console.WriteLine("{0,16} Name = {1}", "IOFDrillPoint:", s3);
+            string name = this.IOFName;
+            Console.WriteLine("{0,16} Name = {1}", "IOFDrillPoint:", name);
 			GC.KeepAlive(this );
 		}
 	}

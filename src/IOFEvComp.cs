@@ -46,8 +46,8 @@ namespace IOFAPI
         public override void DumpSystemConsole()
         {
             // The compensation state is not printed, only the label and name.
-            string s = this.IOFName;
-            Console.WriteLine("{0,16} Name = {1}", "IOFEvComp:", s);
+            string name = this.IOFName;
+            Console.WriteLine("{0,16} Name = {1}", "IOFEvComp:", name);
             GC.KeepAlive(this);
         }
     }

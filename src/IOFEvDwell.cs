@@ -46,8 +46,8 @@ namespace IOFAPI
         public override void DumpSystemConsole()
         {
             // Only the label and name are printed. Spindle direction and dwell data are left out.
-            string s3 = this.IOFName;
-            Console.WriteLine("{0,16} Name = {1}", "IOFEvDwell:", s3);
+            string name = this.IOFName;
+            Console.WriteLine("{0,16} Name = {1}", "IOFEvDwell:", name);
             GC.KeepAlive(this);
         }
     }

@@ -22,8 +22,8 @@ namespace IOFAPI
         public override void DumpSystemConsole()
         {
             // The sync event dump prints only the label and name, in the shared layout.
-            string s3 = this.IOFName;
-            Console.WriteLine("{0,16} Name = {1}", "IOFEvSync:", s3);
+            string name = this.IOFName;
+            Console.WriteLine("{0,16} Name = {1}", "IOFEvSync:", name);
             GC.KeepAlive(this);
         }
     }

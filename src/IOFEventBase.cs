@@ -22,8 +22,8 @@ namespace IOFAPI
         public override void DumpSystemConsole()
         {
             // Base event dump, with the label right-aligned in 16 characters.
-            string s = this.IOFName;
-            Console.WriteLine("{0,16} Name = {1}", "IOFEventBase:", s);
+            string name = this.IOFName;
+            Console.WriteLine("{0,16} Name = {1}", "IOFEventBase:", name);
             GC.KeepAlive(this);
         }
     }

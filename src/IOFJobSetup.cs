@@ -55,8 +55,8 @@ namespace IOFAPI
         public override void DumpSystemConsole()
         {
             // Prints only the label and name. Reference points and stock data are not shown.
-            string s3 = this.IOFName;
-            Console.WriteLine("{0,16} Name = {1}", "IOFJobSetup:", s3);
+            string name = this.IOFName;
+            Console.WriteLine("{0,16} Name = {1}", "IOFJobSetup:", name);
             GC.KeepAlive(this);
         }
     }

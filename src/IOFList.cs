@@ -32,8 +32,8 @@ namespace IOFAPI
         public override void DumpSystemConsole()
         {
             // Prints only the list label and name. The entries in the list are not printed.
-            string s3 = this.IOFName;
-            Console.WriteLine("{0,16} Name = {1}", "IOFList:", s3);
+            string name = this.IOFName;
+            Console.WriteLine("{0,16} Name = {1}", "IOFList:", name);
             GC.KeepAlive(this);
         }
         #endregion

@@ -23,8 +23,8 @@ namespace IOFAPI
         public override void DumpSystemConsole()
         {
             // Base motion block dump. Subclasses replace the label but keep the same columns.
-            string s3 = this.IOFName;
-            Console.WriteLine("{0,16} Name = {1}", "IOFMotionBlock:", s3);
+            string name = this.IOFName;
+            Console.WriteLine("{0,16} Name = {1}", "IOFMotionBlock:", name);
             GC.KeepAlive(this);
         }
         #endregion

@@ -23,8 +23,8 @@ namespace IOFAPI
         public override void DumpSystemConsole()
         {
             // Same layout as the base motion block, with its own label.
-            string s3 = this.IOFName; 
-            Console.WriteLine("{0,16} Name = {1}", "IOFMultiAxMotionBlock:", s3);
+            string name = this.IOFName; 
+            Console.WriteLine("{0,16} Name = {1}", "IOFMultiAxMotionBlock:", name);
             GC.KeepAlive(this );
         }
         #endregion

@@ -42,11 +42,11 @@ namespace IOFAPI
         {
             // Builds the GCode part as its own string so it can be left-aligned in a 16-character
             // column. For example, "GCode = 1," is padded to 16 characters before "Name =".
-            string s3 = this.IOFName;
-            string s2 = string.Format("GCode = {0},", this.GCode);
+            string name = this.IOFName;
+            string gcodePart = string.Format("GCode = {0},", this.GCode);
             // The three-column layout (label, GCode, name) is shared by every Nci dump method, so
             // their output lines up when mixed.
-            Console.WriteLine("{0,16} {1,-16} Name = {2}", "IOFNciBase:", s2, s3);
+            Console.WriteLine("{0,16} {1,-16} Name = {2}", "IOFNciBase:", gcodePart, name);
             // Keeps this object reachable until the formatted write has finished.
             GC.KeepAlive(this);
         }
@@ -173,9 +173,9 @@ namespace IOFAPI
         {
             // Same three-column layout as the base class. Only the label differs, so arc lines
             // line up with the other Nci entries.
-            string s3 = this.IOFName;
-            string s2 = string.Format("GCode = {0},", this.GCode);
-            Console.WriteLine("{0,16} {1,-16} Name = {2}", "IOFNciArc:", s2, s3);
+            string name = this.IOFName;
+            string gcodePart = string.Format("GCode = {0},", this.GCode);
+            Console.WriteLine("{0,16} {1,-16} Name = {2}", "IOFNciArc:", gcodePart, name);
             GC.KeepAlive(this);
         }
         #endregion
@@ -203,9 +203,9 @@ namespace IOFAPI
         {
             // Same three-column layout as the base class. Only the label differs, so linear-move
             // lines line up with the other Nci entries.
-            string s3 = this.IOFName;
-            string s2 = string.Format("GCode = {0},", this.GCode);
-            Console.WriteLine("{0,16} {1,-16} Name = {2}", "IOFNciLinear:", s2, s3);
+            string name = this.IOFName;
+            string gcodePart = string.Format("GCode = {0},", this.GCode);
+            Console.WriteLine("{0,16} {1,-16} Name = {2}", "IOFNciLinear:", gcodePart, name);
             GC.KeepAlive(this);
         }
         #endregion

@@ -28,9 +28,9 @@ namespace IOFAPI
         {
             // Generic Nci entries use the same three-column layout, so they mix with typed entries
             // in one dump without breaking alignment.
-            string s3 = this.IOFName;
-            string s2 = string.Format("GCode = {0},", this.GCode);
-            Console.WriteLine("{0,16} {1,-16} Name = {2}", "IOFNciGeneric:", s2, s3);
+            string name = this.IOFName;
+            string gcodePart = string.Format("GCode = {0},", this.GCode);
+            Console.WriteLine("{0,16} {1,-16} Name = {2}", "IOFNciGeneric:", gcodePart, name);
 			GC.KeepAlive(this );
 		}
         //--------------------------------------------------------------

@@ -65,9 +65,9 @@ namespace IOFAPI
         {
             // Prints the label, the GCode and the name. The spindle and motion type values are not
             // printed.
-            string s3 = this.IOFName;
-            string s2 = string.Format("GCode = {0},", this.GCode);
-            Console.WriteLine("{0,16} {1,-16} Name = {2}", "IOFNciMOpBarFeed:", s2, s3);
+            string name = this.IOFName;
+            string gcodePart = string.Format("GCode = {0},", this.GCode);
+            Console.WriteLine("{0,16} {1,-16} Name = {2}", "IOFNciMOpBarFeed:", gcodePart, name);
             GC.KeepAlive(this);
         }
 	}

@@ -21,9 +21,9 @@ namespace IOFAPI
         public override void DumpSystemConsole()
         {
             // Same three-column layout as the other miscellaneous operations, with its own label.
-            string s3 = this.IOFName;
-            string s2 = string.Format("GCode = {0},", this.GCode);
-            Console.WriteLine("{0,16} {1,-16} Name = {2}", "IOFNciMOpBarPuller:", s2, s3);
+            string name = this.IOFName;
+            string gcodePart = string.Format("GCode = {0},", this.GCode);
+            Console.WriteLine("{0,16} {1,-16} Name = {2}", "IOFNciMOpBarPuller:", gcodePart, name);
             GC.KeepAlive(this);
         }
 	}	

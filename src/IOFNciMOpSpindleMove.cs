@@ -95,9 +95,9 @@ namespace IOFAPI
             // Prints the label, GCode and name. Spindle type, motion type and rotary direction are
             // left out. Other miscellaneous operations use the same columns, so the output lines
             // up.
-            string s3 = this.IOFName;
-            string s2 = string.Format("GCode = {0},", this.GCode);
-            Console.WriteLine("{0,16} {1,-16} Name = {2}", "IOFNciMOpSpindleMove:", s2, s3);
+            string name = this.IOFName;
+            string gcodePart = string.Format("GCode = {0},", this.GCode);
+            Console.WriteLine("{0,16} {1,-16} Name = {2}", "IOFNciMOpSpindleMove:", gcodePart, name);
             GC.KeepAlive(this);
         }
         //--------------------------------------------------------------

@@ -68,9 +68,9 @@ namespace IOFAPI
             // Label is "DbIOFNciMOpSpindleSync:", which is longer than the 16-character field. The
             // {0,16} alignment does not truncate, so this line is pushed one column wider than
             // entries with shorter labels.
-            string s3 = this.IOFName;
-            string s2 = string.Format("GCode = {0},", this.GCode);
-            Console.WriteLine("{0,16} {1,-16} Name = {2}", "DbIOFNciMOpSpindleSync:", s2, s3);
+            string name = this.IOFName;
+            string gcodePart = string.Format("GCode = {0},", this.GCode);
+            Console.WriteLine("{0,16} {1,-16} Name = {2}", "DbIOFNciMOpSpindleSync:", gcodePart, name);
             GC.KeepAlive(this);
         }
         //--------------------------------------------------------------

@@ -51,9 +51,9 @@ namespace IOFAPI
         public override void DumpSystemConsole()
         {
             // Prints the label, GCode and name. The steady rest motion type is not printed.
-            string s3 = this.IOFName;
-            string s2 = string.Format("GCode = {0},", this.GCode);
-            Console.WriteLine("{0,16} {1,-16} Name = {2}", "IOFNciMOpSteadyRest:", s2, s3);
+            string name = this.IOFName;
+            string gcodePart = string.Format("GCode = {0},", this.GCode);
+            Console.WriteLine("{0,16} {1,-16} Name = {2}", "IOFNciMOpSteadyRest:", gcodePart, name);
 			GC.KeepAlive(this );
 		}
         #endregion

@@ -67,9 +67,9 @@ namespace IOFAPI
         public override void DumpSystemConsole()
         {
             // Prints the label, GCode and name only. The tailstock action type is not printed.
-            string s3 = this.IOFName;
-            string s2 = string.Format("GCode = {0},", this.GCode);
-            Console.WriteLine("{0,16} {1,-16} Name = {2}", "IOFNciMOpTailStock:", s2, s3);
+            string name = this.IOFName;
+            string gcodePart = string.Format("GCode = {0},", this.GCode);
+            Console.WriteLine("{0,16} {1,-16} Name = {2}", "IOFNciMOpTailStock:", gcodePart, name);
             GC.KeepAlive(this);
         }
         #endregion

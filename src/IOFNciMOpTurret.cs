@@ -277,9 +277,9 @@ namespace IOFAPI
         public override void DumpSystemConsole()
         {
             // Only the label, GCode and name are printed. Axis motion details are not shown.
-            string s3 = this.IOFName;
-            string s2 = string.Format("GCode = {0},", this.GCode);
-            Console.WriteLine("{0,16} {1,-16} Name = {2}", "IOFNciMOpTurret:", s2, s3);
+            string name = this.IOFName;
+            string gcodePart = string.Format("GCode = {0},", this.GCode);
+            Console.WriteLine("{0,16} {1,-16} Name = {2}", "IOFNciMOpTurret:", gcodePart, name);
             GC.KeepAlive(this);
         }
 

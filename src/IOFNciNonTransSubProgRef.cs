@@ -22,9 +22,9 @@ namespace IOFAPI
         public override void DumpSystemConsole()
         {
             // Uses its own label. Everything else matches the parent dump, so the columns line up.
-            string s3 = this.IOFName;
-            string s2 = string.Format("GCode = {0},", this.GCode);
-            Console.WriteLine("{0,16} {1,-16} Name = {2}", "IOFNciNonTransSubProgRef:", s2, s3);
+            string name = this.IOFName;
+            string gcodePart = string.Format("GCode = {0},", this.GCode);
+            Console.WriteLine("{0,16} {1,-16} Name = {2}", "IOFNciNonTransSubProgRef:", gcodePart, name);
 			GC.KeepAlive(this );
 		}
 	}

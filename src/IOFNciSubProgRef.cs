@@ -22,9 +22,9 @@ namespace IOFAPI
         public override void DumpSystemConsole()
         {
             // Three-column layout with GCode, the same as the other Nci entries.
-            string s3 = this.IOFName;
-            string s2 = string.Format("GCode = {0},", this.GCode);
-            Console.WriteLine("{0,16} {1,-16} Name = {2}", "IOFNciSubProgRef:", s2, s3);
+            string name = this.IOFName;
+            string gcodePart = string.Format("GCode = {0},", this.GCode);
+            Console.WriteLine("{0,16} {1,-16} Name = {2}", "IOFNciSubProgRef:", gcodePart, name);
 			GC.KeepAlive(this );
 		}
 	}
