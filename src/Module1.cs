@@ -417,11 +417,11 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe ulong GetSizeOfVu(CncGaf.vu* self)
+    internal static unsafe ulong GetTypeCodeOfVu(CncGaf.vu* self)
     {
         // This method returns a fixed record type code for its entity kind and never reads self.
         // Each kind has its own code, and a few, such as aan and aao, share one.
-        return ((ulong)(20803));
+        return 20803;
     }
 
     internal static unsafe void delete(void* memory, void* place, bj.__clr_placement_new_t tag)
@@ -432,9 +432,9 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe ulong GetSizeOfWb(CncGaf.wb* self)
+    internal static unsafe ulong GetTypeCodeOfWb(CncGaf.wb* self)
     {
-        return ((ulong)(20741));
+        return 20741;
     }
 
     internal static unsafe void delete(void* memory, void* place, bl.__clr_placement_new_t tag)
@@ -461,14 +461,14 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe ulong GetSizeOfWi(CncGaf.wi* self)
+    internal static unsafe ulong GetTypeCodeOfWi(CncGaf.wi* self)
     {
-        return ((ulong)(20817));
+        return 20817;
     }
 
-    internal static unsafe ulong GetSizeOfWj(CncGaf.wj* self)
+    internal static unsafe ulong GetTypeCodeOfWj(CncGaf.wj* self)
     {
-        return ((ulong)(20816));
+        return 20816;
     }
 
     internal static unsafe void delete(void* memory, void* place, ad.__clr_placement_new_t tag)
@@ -479,9 +479,9 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe ulong GetSizeOfWr(CncGaf.wr* self)
+    internal static unsafe ulong GetTypeCodeOfWr(CncGaf.wr* self)
     {
-        return ((ulong)(20818));
+        return 20818;
     }
 
     internal static unsafe void delete(void* memory, void* place, br.__clr_placement_new_t tag)
@@ -492,9 +492,9 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe ulong GetSizeOfWv(CncGaf.wv* self)
+    internal static unsafe ulong GetTypeCodeOfWv(CncGaf.wv* self)
     {
-        return ((ulong)(20819));
+        return 20819;
     }
 
     internal static unsafe void delete(void* memory, void* place, w.__clr_placement_new_t tag)
@@ -513,9 +513,9 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe ulong GetSizeOfXm(CncGaf.xm* self)
+    internal static unsafe ulong GetTypeCodeOfXm(CncGaf.xm* self)
     {
-        return ((ulong)(20740));
+        return 20740;
     }
 
     internal static unsafe void delete(void* memory, void* place, bg.__clr_placement_new_t tag)
@@ -526,9 +526,9 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe ulong GetSizeOfXs(CncGaf.xs* self)
+    internal static unsafe ulong GetTypeCodeOfXs(CncGaf.xs* self)
     {
-        return ((ulong)(20759));
+        return 20759;
     }
 
     internal static unsafe void delete(void* memory, void* place, cb.__clr_placement_new_t tag)
@@ -539,9 +539,9 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe ulong GetSizeOfXx(CncGaf.xx* self)
+    internal static unsafe ulong GetTypeCodeOfXx(CncGaf.xx* self)
     {
-        return ((ulong)(20992));
+        return 20992;
     }
 
     internal static unsafe void delete(void* memory, void* place, ca.__clr_placement_new_t tag)
@@ -552,9 +552,9 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe ulong GetSizeOfXz(CncGaf.xz* self)
+    internal static unsafe ulong GetTypeCodeOfXz(CncGaf.xz* self)
     {
-        return ((ulong)(20993));
+        return 20993;
     }
 
     internal static unsafe void delete(void* memory, void* place, q.__clr_placement_new_t tag)
@@ -565,9 +565,9 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe ulong GetSizeOfYc(CncGaf.yc* self)
+    internal static unsafe ulong GetTypeCodeOfYc(CncGaf.yc* self)
     {
-        return ((ulong)(20994));
+        return 20994;
     }
 
     internal static unsafe void delete(void* memory, void* place, bc.__clr_placement_new_t tag)
@@ -578,9 +578,9 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe ulong GetSizeOfYh(CncGaf.yh* self)
+    internal static unsafe ulong GetTypeCodeOfYh(CncGaf.yh* self)
     {
-        return ((ulong)(20995));
+        return 20995;
     }
 
     internal static unsafe void delete(void* memory, void* place, bb.__clr_placement_new_t tag)
@@ -591,9 +591,9 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe ulong GetSizeOfYm(CncGaf.ym* self)
+    internal static unsafe ulong GetTypeCodeOfYm(CncGaf.ym* self)
     {
-        return ((ulong)(20996));
+        return 20996;
     }
 
     internal static unsafe void delete(void* memory, void* place, af.__clr_placement_new_t tag)
@@ -604,9 +604,9 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe ulong GetSizeOfYr(CncGaf.yr* self)
+    internal static unsafe ulong GetTypeCodeOfYr(CncGaf.yr* self)
     {
-        return ((ulong)(20997));
+        return 20997;
     }
 
     internal static unsafe void delete(void* memory, void* place, bp.__clr_placement_new_t tag)
@@ -617,9 +617,9 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe ulong GetSizeOfYt(CncGaf.yt* self)
+    internal static unsafe ulong GetTypeCodeOfYt(CncGaf.yt* self)
     {
-        return ((ulong)(20998));
+        return 20998;
     }
 
     internal static unsafe void delete(void* memory, void* place, ai.__clr_placement_new_t tag)
@@ -630,9 +630,9 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe ulong GetSizeOfYw(CncGaf.yw* self)
+    internal static unsafe ulong GetTypeCodeOfYw(CncGaf.yw* self)
     {
-        return ((ulong)(21001));
+        return 21001;
     }
 
     internal static unsafe void delete(void* memory, void* place, o.__clr_placement_new_t tag)
@@ -643,9 +643,9 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe ulong GetSizeOfYz(CncGaf.yz* self)
+    internal static unsafe ulong GetTypeCodeOfYz(CncGaf.yz* self)
     {
-        return ((ulong)(20999));
+        return 20999;
     }
 
     internal static unsafe void delete(void* memory, void* place, k.__clr_placement_new_t tag)
@@ -656,9 +656,9 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe ulong GetSizeOfZb(CncGaf.zb* self)
+    internal static unsafe ulong GetTypeCodeOfZb(CncGaf.zb* self)
     {
-        return ((ulong)(21000));
+        return 21000;
     }
 
     internal static unsafe void delete(void* memory, void* place, bo.__clr_placement_new_t tag)
@@ -669,9 +669,9 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe ulong GetSizeOfZd(CncGaf.zd* self)
+    internal static unsafe ulong GetTypeCodeOfZd(CncGaf.zd* self)
     {
-        return ((ulong)(20743));
+        return 20743;
     }
 
     internal static unsafe void delete(void* memory, void* place, ba.__clr_placement_new_t tag)
@@ -682,9 +682,9 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe ulong GetSizeOfZi(CncGaf.zi* self)
+    internal static unsafe ulong GetTypeCodeOfZi(CncGaf.zi* self)
     {
-        return ((ulong)(20820));
+        return 20820;
     }
 
     internal static unsafe void delete(void* memory, void* place, aq.__clr_placement_new_t tag)
@@ -695,14 +695,14 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe ulong GetSizeOfZr(CncGaf.zr* self)
+    internal static unsafe ulong GetTypeCodeOfZr(CncGaf.zr* self)
     {
-        return ((ulong)(20770));
+        return 20770;
     }
 
-    internal static unsafe ulong GetSizeOfZu(CncGaf.zu* self)
+    internal static unsafe ulong GetTypeCodeOfZu(CncGaf.zu* self)
     {
-        return ((ulong)(20769));
+        return 20769;
     }
 
     internal static unsafe IOF.DbIOFNciOperation.StrategySyncPoint* GetSyncPointAt(NativeBlock24I* self, ulong _Pos)
@@ -786,7 +786,7 @@ internal partial class Module1
     {
         // This is the same ceiling that AllocateSyncPointStorage enforces, so any count reported
         // as allowed can also be allocated without overflow.
-        return ((ulong)(384307168202282325));
+        return 384307168202282325;
     }
 
     internal static unsafe CncGaf.DbId* GetDbIdBegin(NativeBlock24D* self)
@@ -796,7 +796,7 @@ internal partial class Module1
 
     internal static unsafe ulong MaxSyncPointCountNg(std.ng* allocator)
     {
-        return ((ulong)(384307168202282325));
+        return 384307168202282325;
     }
 
     internal static unsafe IOF.DbIOFNciOperation.StrategySyncPoint** IdentitySyncPointPtr(IOF.DbIOFNciOperation.StrategySyncPoint** _Arg)
@@ -845,7 +845,7 @@ internal partial class Module1
         }
         // Each StrategySyncPoint takes 48 bytes; for example, 3 sync points need 144 bytes, which
         // is below 4096 and so uses new.
-        ulong n = ((ulong)((_Count * 48)));
+        ulong n = _Count * 48;
         void* p;
         // A zero count yields a null pointer rather than a zero-length block, so callers must
         // accept null as a valid result for an empty range.
@@ -894,7 +894,7 @@ internal partial class Module1
         }
 
         // The result is the byte count for _Count sync points; for example, 10 gives 480.
-        return ((ulong)((_Count * 48)));
+        return _Count * 48;
     }
 
     internal static unsafe void ReleaseVector(std.iv* self)
@@ -904,7 +904,7 @@ internal partial class Module1
     {
         // This matches the limit in AllocateDbIdStorage, the largest count for which count * 8
         // fits in a ulong.
-        return ((ulong)(2305843009213693951));
+        return 2305843009213693951;
     }
 
     internal static unsafe std.ia* AsIaPointer3(NativeBlock24D* self)
@@ -914,7 +914,7 @@ internal partial class Module1
 
     internal static unsafe ulong MaxDbIdCountIa(std.ia* allocator)
     {
-        return ((ulong)(2305843009213693951));
+        return 2305843009213693951;
     }
 
     internal static unsafe std.ia* AsIaPointer4(std.ie* self)
@@ -954,7 +954,7 @@ internal partial class Module1
         }
         // Each DbId is stored as one 8-byte value; for example, 600 ids need 4800 bytes, which is
         // at or above 4096 and so goes through ekd.
-        ulong n = ((ulong)((_Count * 8)));
+        ulong n = _Count * 8;
         void* p;
         if ((n == 0))
         {
@@ -1021,7 +1021,7 @@ internal partial class Module1
     {
         // This always writes exactly the 8 raw bytes of the id. The value ArchiveWrite returns is
         // discarded, so a short or failed write is not reported to the caller.
-        ArchiveWrite(ar, ((void*)(id)), 8);
+        ArchiveWrite(ar, id, 8);
 
         return ar;
     }
@@ -1030,7 +1030,7 @@ internal partial class Module1
     {
         // This writes the 8 raw bytes of the ulong in the machine's native byte order; any reader
         // of the archive must use the same order. The return value of ArchiveWrite is ignored.
-        ArchiveWrite(ar, ((void*)(data)), 8);
+        ArchiveWrite(ar, data, 8);
 
         return ar;
     }
@@ -1051,14 +1051,14 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe ulong GetSizeOfAad(CncGaf.aad* self)
+    internal static unsafe ulong GetTypeCodeOfAad(CncGaf.aad* self)
     {
-        return ((ulong)(20756));
+        return 20756;
     }
 
-    internal static unsafe ulong GetSizeOfAae(CncGaf.aae* self)
+    internal static unsafe ulong GetTypeCodeOfAae(CncGaf.aae* self)
     {
-        return ((ulong)(20755));
+        return 20755;
     }
 
     internal static unsafe void delete(void* memory, void* place, d.__clr_placement_new_t tag)
@@ -1077,24 +1077,24 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe ulong GetSizeOfAan(CncGaf.aan* self)
+    internal static unsafe ulong GetTypeCodeOfAan(CncGaf.aan* self)
     {
-        return ((ulong)(20757));
+        return 20757;
     }
 
-    internal static unsafe ulong GetSizeOfAao(CncGaf.aao* self)
+    internal static unsafe ulong GetTypeCodeOfAao(CncGaf.aao* self)
     {
-        return ((ulong)(20757));
+        return 20757;
     }
 
-    internal static unsafe ulong GetSizeOfAap(CncGaf.aap* self)
+    internal static unsafe ulong GetTypeCodeOfAap(CncGaf.aap* self)
     {
-        return ((ulong)(20755));
+        return 20755;
     }
 
-    internal static unsafe ulong GetSizeOfAaq(CncGaf.aaq* self)
+    internal static unsafe ulong GetTypeCodeOfAaq(CncGaf.aaq* self)
     {
-        return ((ulong)(20737));
+        return 20737;
     }
 
     internal static unsafe void delete(void* memory, void* place, bi.__clr_placement_new_t tag)
@@ -1121,9 +1121,9 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe ulong GetSizeOfAba(CncGaf.aba* self)
+    internal static unsafe ulong GetTypeCodeOfAba(CncGaf.aba* self)
     {
-        return ((ulong)(20758));
+        return 20758;
     }
 
     internal static unsafe void delete(void* memory, void* place, e.__clr_placement_new_t tag)
@@ -1134,9 +1134,9 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe ulong GetSizeOfAbd(CncGaf.abd* self)
+    internal static unsafe ulong GetTypeCodeOfAbd(CncGaf.abd* self)
     {
-        return ((ulong)(20774));
+        return 20774;
     }
 
     internal static unsafe void delete(void* memory, void* place, ay.__clr_placement_new_t tag)
@@ -1147,9 +1147,9 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe ulong GetSizeOfAbj(CncGaf.abj* self)
+    internal static unsafe ulong GetTypeCodeOfAbj(CncGaf.abj* self)
     {
-        return ((ulong)(21248));
+        return 21248;
     }
 
     internal static unsafe void delete(void* memory, void* place, ap.__clr_placement_new_t tag)
@@ -1160,9 +1160,9 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe ulong GetSizeOfAbp(CncGaf.abp* self)
+    internal static unsafe ulong GetTypeCodeOfAbp(CncGaf.abp* self)
     {
-        return ((ulong)(20853));
+        return 20853;
     }
 
     internal static unsafe void delete(void* memory, void* place, l.__clr_placement_new_t tag)
@@ -1173,9 +1173,9 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe ulong GetSizeOfAbs(CncGaf.abs* self)
+    internal static unsafe ulong GetTypeCodeOfAbs(CncGaf.abs* self)
     {
-        return ((ulong)(20772));
+        return 20772;
     }
 
     internal static unsafe void delete(void* memory, void* place, bv.__clr_placement_new_t tag)
@@ -1186,9 +1186,9 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe ulong GetSizeOfAbv(CncGaf.abv* self)
+    internal static unsafe ulong GetTypeCodeOfAbv(CncGaf.abv* self)
     {
-        return ((ulong)(20836));
+        return 20836;
     }
 
     internal static unsafe void delete(void* memory, void* place, ao.__clr_placement_new_t tag)
@@ -1199,9 +1199,9 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe ulong GetSizeOfAbz(CncGaf.abz* self)
+    internal static unsafe ulong GetTypeCodeOfAbz(CncGaf.abz* self)
     {
-        return ((ulong)(20753));
+        return 20753;
     }
 
     internal static unsafe void delete(void* memory, void* place, be.__clr_placement_new_t tag)
@@ -1307,9 +1307,9 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe ulong GetSizeOfAco(CncGaf.aco* self)
+    internal static unsafe ulong GetTypeCodeOfAco(CncGaf.aco* self)
     {
-        return ((ulong)(20833));
+        return 20833;
     }
 
     internal static unsafe void delete(void* memory, void* place, ak.__clr_placement_new_t tag)
