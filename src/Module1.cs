@@ -30,7 +30,7 @@ internal partial class Module1
 
     internal static unsafe std.sw* ResetIterator(std.sw* self)
     {
-        eyo(((std.uy*)(self)));
+        ResetIteratorUy(((std.uy*)(self)));
 
         return self;
     }
@@ -57,7 +57,7 @@ internal partial class Module1
 
     internal static unsafe std.sy* ResetIterator2(std.sy* self)
     {
-        eyp(((std.uz*)(self)));
+        ResetIteratorUz(((std.uz*)(self)));
 
         return self;
     }
@@ -196,7 +196,7 @@ internal partial class Module1
 
     internal static unsafe std.sm* AssignFromIntPointer(std.sm* self, int* _Right)
     {
-        ezz(((std.sn*)(self)), _Right);
+        AssignFromIntPointerSn(((std.sn*)(self)), _Right);
 
         return self;
     }
@@ -714,12 +714,12 @@ internal partial class Module1
 
     internal static unsafe void AppendSyncPoint(NativeBlock24I* self, IOF.DbIOFNciOperation.StrategySyncPoint* _Val)
     {
-        fjk(self, _Val);
+        AppendSyncPointNative(self, _Val);
     }
 
     internal static unsafe void ClearSyncPoints(NativeBlock24I* self)
     {
-        fit(self);
+        ClearSyncPointsNative(self);
     }
 
     internal static unsafe std.ng* AsNgPointer(NativeBlock24I* self)
@@ -741,7 +741,7 @@ internal partial class Module1
 
     internal static unsafe void ClearDbIds(NativeBlock24D* self)
     {
-        fja(self);
+        ClearDbIdsNative(self);
     }
 
     internal static unsafe std.ng* AsNgPointer3(std.nq* self)
@@ -841,7 +841,7 @@ internal partial class Module1
         // could wrap and give a small allocation for a huge request.
         if ((_Count > 384307168202282325))
         {
-            ekc();
+            ThrowCountTooLarge();
         }
         // Each StrategySyncPoint takes 48 bytes; for example, 3 sync points need 144 bytes, which
         // is below 4096 and so uses new.
@@ -855,12 +855,12 @@ internal partial class Module1
         }
         else
         {
-            // Requests of 4096 bytes or more go through ekd and smaller ones through plain new, so
-            // storage from this method has to be released by the path that matches its byte size,
-            // not just by any delete.
+            // Requests of 4096 bytes or more go through AllocateLargeBlock and smaller ones through
+            // plain new, so storage from this method has to be released by the path that matches
+            // its byte size, not just by any delete.
             if ((n >= 4096))
             {
-                p = ekd(n);
+                p = AllocateLargeBlock(n);
             }
             else
             {
@@ -876,7 +876,7 @@ internal partial class Module1
 
     internal static unsafe void ConstructSyncPointRange(std.ng* allocator, IOF.DbIOFNciOperation.StrategySyncPoint* _Ptr, IOF.DbIOFNciOperation.StrategySyncPoint* source)
     {
-        jrl(_Ptr, source);
+        ConstructSyncPoint(_Ptr, source);
     }
 
     internal static unsafe IOF.DbIOFNciOperation.StrategySyncPoint* DerefSyncPoint2(IOF.DbIOFNciOperation.StrategySyncPoint** _It)
@@ -890,7 +890,7 @@ internal partial class Module1
         // matches what that method would accept and allocate.
         if ((_Count > 384307168202282325))
         {
-            ekc();
+            ThrowCountTooLarge();
         }
 
         // The result is the byte count for _Count sync points; for example, 10 gives 480.
@@ -929,7 +929,7 @@ internal partial class Module1
 
     internal static unsafe void ConstructSyncPointRange2(std.ng* allocator, IOF.DbIOFNciOperation.StrategySyncPoint* _Ptr, IOF.DbIOFNciOperation.StrategySyncPoint* source)
     {
-        emn(_Ptr, source);
+        ConstructSyncPoint2(_Ptr, source);
     }
 
     internal static unsafe CncGaf.DbId* AllocateDbIds(std.ia* _Al, ulong* _Count)
@@ -950,10 +950,10 @@ internal partial class Module1
         // this check keeps _Count * 8 from wrapping to a smaller size.
         if ((_Count > 2305843009213693951))
         {
-            ekc();
+            ThrowCountTooLarge();
         }
         // Each DbId is stored as one 8-byte value; for example, 600 ids need 4800 bytes, which is
-        // at or above 4096 and so goes through ekd.
+        // at or above 4096 and so goes through AllocateLargeBlock.
         ulong n = _Count * 8;
         void* p;
         if ((n == 0))
@@ -963,10 +963,10 @@ internal partial class Module1
         else
         {
             // The same size split as the sync point storage applies here: 4096 bytes or more use
-            // ekd, smaller blocks use new, and a zero size gives null.
+            // AllocateLargeBlock, smaller blocks use new, and a zero size gives null.
             if ((n >= 4096))
             {
-                p = ekd(n);
+                p = AllocateLargeBlock(n);
             }
             else
             {
@@ -1241,7 +1241,7 @@ internal partial class Module1
 
     internal static unsafe void ResetVectorIterator(NativeBlock24J* self)
     {
-        fqj(self);
+        ResetVectorIteratorNative(self);
     }
 
     internal static unsafe std.ace* InitIssueIterator(std.ace* self, IOF_LOGIC.SyncDiagnosticIssue* issue, std._Container_base0* container)
